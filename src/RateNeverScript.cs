@@ -1,0 +1,54 @@
+using UnityEngine;
+
+public class RateNeverScript : MonoBehaviour {
+	public int rateResult ;
+	
+	private static string gaId = "UA-00000000-0";
+	private static string gaURL = "127.0.0.1";  
+	private static string gaStudio = "Example Studio";
+	private static string gaGameName = "Tower Block Classic";
+	
+	
+	// Use this for initialization
+	void Start () {
+		
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+	
+	void OnClick(){
+		// Start adds one per launch, so 5 never comes back down to 2 and the rate menu never
+		// reappears.
+		rateResult = 5; 
+		PlayerPrefs.SetInt ("RateResult", rateResult);
+		// Saved before Quit so the choice persists.
+		PlayerPrefs.Save();
+		
+		
+		Application.Quit();
+		NerdGPG.Instance().signOut();
+
+	}
+	
+	void OnApplicationQuit(){
+		
+		GoogleAnalyticsHelper.Settings(gaId, gaURL);
+		
+		logEvent("game","exit",(int)Time.fixedTime);
+		Debug.Log((int)Time.fixedTime);
+		
+	}
+	
+	void logEvent(string category,string action, int value){
+		
+		
+		// Events are sent only over Wi-Fi or cable.
+		if (Application.internetReachability == NetworkReachability.ReachableViaLocalAreaNetwork){
+			GoogleAnalyticsHelper.LogEvent(gaStudio,gaGameName,category,action,value);
+		}
+		
+	}
+}
