@@ -9,7 +9,6 @@ using System.Reflection;
 
 namespace UnityEngine {
 	public class MonoBehaviour {
-		public GameObject gameObject;
 	}
 
 	public class GameObject {
@@ -22,7 +21,6 @@ namespace UnityEngine {
 
 		public T AddComponent<T> () where T : MonoBehaviour, new() {
 			T component = new T();
-			component.gameObject = this;
 			components.Add(component);
 			return component;
 		}
